@@ -1,0 +1,24 @@
+/*
+ * A templated loading control whose IsActived flag and SpeedRatio are dependency properties.
+ */
+using System.Windows;
+
+namespace ElfChat.Control
+{
+    public partial class Loading : System.Windows.Controls.Control
+    {
+        private System.Windows.FrameworkElement PART_Root;
+        /// <summary>
+        /// default(double) makes the initial ratio 0.
+        /// </summary>
+        public static readonly DependencyProperty SpeedRatioProperty =
+           DependencyProperty.Register("SpeedRatio", typeof(double), typeof(Loading), new PropertyMetadata(default(double)));
+        /// <summary>
+        /// Starts false; WPF calls OnIsActivedPropertyChangeCallBack whenever the value actually
+        /// changes.
+        /// </summary>
+        public static readonly DependencyProperty IsActivedProperty =
+            DependencyProperty.Register("IsActived", typeof(bool), typeof(Loading),
+            new PropertyMetadata(false, OnIsActivedPropertyChangeCallBack));
+    }
+}

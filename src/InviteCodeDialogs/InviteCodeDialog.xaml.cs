@@ -1,0 +1,17 @@
+/*
+ * A ControlzEExx custom dialog with a PasswordBox YaoQingMa and a StackPanel HuoQu; its timer, tt1
+ * and MachineCode are static, so all instances share them.
+ */
+namespace InviteCodeDialogs
+{
+    public class InviteCodeDialog : ControlzEExx.Controls.Dialogs.CustomDialog
+    {
+        private static System.Windows.Threading.DispatcherTimer shijian3;
+        private ControlzEExx.Controls.MetroWindow win;
+        public static string tt1;
+        public static string MachineCode;
+        public bool IsLoging;
+        internal System.Windows.Controls.PasswordBox YaoQingMa;
+        internal System.Windows.Controls.StackPanel HuoQu;
+    }
+}

@@ -1,0 +1,20 @@
+/*
+ * The main MetroWindow: static file name, app folder and MachineCode strings, a 96 DPI baseline
+ * constant matching WPF's device-independent pixel, and three cached metro dialogs.
+ */
+namespace lantaza
+{
+    public class MainWindow : ControlzEExx.Controls.MetroWindow
+    {
+        public static string fileName;
+        public static string appFolder;
+        //声明Dpi
+        const int DpiPercent = 96;
+        public static string MachineCode;
+        private ControlzEExx.Controls.Dialogs.BaseMetroDialog YaoQingMaXX1;
+        private ControlzEExx.Controls.Dialogs.BaseMetroDialog WangPanHuiYuanXX1;
+        private ControlzEExx.Controls.Dialogs.BaseMetroDialog JieYaXX1;
+        internal MainWindow yidong;
+        internal System.Windows.Controls.Button BtnOnlineDownload;
+    }
+}

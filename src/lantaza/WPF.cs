@@ -1,0 +1,46 @@
+/*
+ * Declares two static string-keyed caches and a ScrollViewer subclass with extra dependency
+ * properties. IsEnableInertia and IsPenetrating are bool flags that both default to true. A
+ * private CurrentVerticalOffset property passes every change into ScrollToVerticalOffset, so
+ * setting or animating it moves the view.
+ */
+using System.Collections.Generic;
+using System.Windows;
+
+namespace lantaza
+{
+    public class LoadResoureDll
+    {
+        static Dictionary<string, System.Reflection.Assembly> LoadedDlls = new Dictionary<string, System.Reflection.Assembly>();
+
+        static Dictionary<string, object> Assemblies = new Dictionary<string, object>();
+    }
+}
+
+namespace lantaza.Control
+{
+    public partial class ScrollViewer : System.Windows.Controls.ScrollViewer
+    {
+        public static readonly System.Windows.DependencyProperty IsEnableInertiaProperty =
+                System.Windows.DependencyProperty.Register("IsEnableInertia", typeof(bool), typeof(ScrollViewer),
+                new UIPropertyMetadata(true));
+
+        public static readonly System.Windows.DependencyProperty IsPenetratingProperty =
+                System.Windows.DependencyProperty.Register("IsPenetrating", typeof(bool), typeof(ScrollViewer),
+                new UIPropertyMetadata(true));
+        /// <summary>
+        /// The built-in VerticalOffset is read-only, so this writable double (default 0) is the
+        /// value an animation can target, and each new value scrolls the viewer directly.
+        /// </summary>
+        static readonly System.Windows.DependencyProperty CurrentVerticalOffsetProperty =
+            System.Windows.DependencyProperty.Register("CurrentVerticalOffset", typeof(double), typeof(ScrollViewer),
+                new UIPropertyMetadata(0d,
+                    new System.Windows.PropertyChangedCallback((o, empty2) =>
+                    {
+                        ScrollViewer self = (ScrollViewer)o;
+                        self.ScrollToVerticalOffset(self.CurrentVerticalOffset);
+                    })));
+        double _totalVerticalOffset;
+        bool _isRunning = false;
+    }
+}
