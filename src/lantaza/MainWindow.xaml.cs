@@ -4,7 +4,7 @@
  */
 namespace lantaza
 {
-    public class MainWindow : ControlzEExx.Controls.MetroWindow
+    public partial class MainWindow : ControlzEExx.Controls.MetroWindow
     {
         public static string fileName;
         public static string appFolder;
@@ -14,7 +14,11 @@ namespace lantaza
         private ControlzEExx.Controls.Dialogs.BaseMetroDialog YaoQingMaXX1;
         private ControlzEExx.Controls.Dialogs.BaseMetroDialog WangPanHuiYuanXX1;
         private ControlzEExx.Controls.Dialogs.BaseMetroDialog JieYaXX1;
-        internal MainWindow yidong;
-        internal System.Windows.Controls.Button BtnOnlineDownload;
+
+        public MainWindow()
+        {
+            InitializeComponent();
+            DataContext = new ViewModel.MainViewModel();
+        }
     }
 }

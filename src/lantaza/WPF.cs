@@ -40,6 +40,11 @@ namespace lantaza.Control
                         ScrollViewer self = (ScrollViewer)o;
                         self.ScrollToVerticalOffset(self.CurrentVerticalOffset);
                     })));
+        double CurrentVerticalOffset
+        {
+            get { return (double)GetValue(CurrentVerticalOffsetProperty); }
+            set { SetValue(CurrentVerticalOffsetProperty, value); }
+        }
         double _totalVerticalOffset;
         bool _isRunning = false;
     }

@@ -4,7 +4,6 @@
  */
 using System.Windows;
 using System.Windows.Controls;
-using ControlzEExx.Data;
 using ControlzEExx.Controls.Dialogs;
 using lantaza.Service;
 

@@ -20,5 +20,28 @@ namespace ElfChat.Control
         public static readonly DependencyProperty IsActivedProperty =
             DependencyProperty.Register("IsActived", typeof(bool), typeof(Loading),
             new PropertyMetadata(false, OnIsActivedPropertyChangeCallBack));
+
+        private static void OnIsActivedPropertyChangeCallBack(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            ((Loading)d).ShowRoot((bool)e.NewValue);
+        }
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            PART_Root = GetTemplateChild("PART_Root") as FrameworkElement;
+            ShowRoot((bool)GetValue(IsActivedProperty));
+        }
+
+        /// <summary>
+        /// Before a template is applied there is no PART_Root, and OnApplyTemplate applies the flag.
+        /// </summary>
+        private void ShowRoot(bool isActived)
+        {
+            if (PART_Root != null)
+            {
+                PART_Root.Visibility = isActived ? Visibility.Visible : Visibility.Collapsed;
+            }
+        }
     }
 }

@@ -13,6 +13,10 @@ namespace lantaza.Service
     {
         #region 静态属性
         public static string Token = null;
+        /// <summary>
+        /// 当前登录的用户信息
+        /// </summary>
+        public static UserInfo NowUserInfo = new UserInfo();
         #endregion
         #region 定义公共类成员
         Encoding encoding= Encoding.UTF8;

@@ -31,8 +31,6 @@ using douuyin.Model;
 using Newtonsoft.Json;
 using lantaza.Service;
 using lantaza.TELLAFEN.TanChuang.ZaiXianXiaZai;
-using ControlzEExx.Standard;
-using ControlzEExx.Backstage;
 using Client.Legacy;
 using ControlzEExx.Controls;
 using ControlzEExx.Controls.Dialogs;

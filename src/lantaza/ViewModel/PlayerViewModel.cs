@@ -9,7 +9,6 @@ using lantaza.Core;
 using lantaza.Model;
 using lantaza.Control;
 using lantaza.Page;
-using lantaza.Properties;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Windows;
@@ -17,7 +16,6 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using lantaza.ViewModel;
 using lantaza.Player;
-using lantaza.TELLAFEN.TanChuang.Dengru;
 using GalaSoft.MvvmLight.Messaging;
 using lantaza.Model.Player;
 

@@ -4,7 +4,6 @@
  */
 using GalaSoft.MvvmLight.Messaging;
 using ControlzEExx.Controls.Dialogs;
-using ControlzEExx.Data;
 using lantaza.ViewModel;
 using lantaza.Service;
 using Newtonsoft.Json;

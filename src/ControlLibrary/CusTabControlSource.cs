@@ -1,0 +1,9 @@
+/*
+ * The TabControl that CusTabControl is built on.
+ */
+namespace ControlLibrary
+{
+    public class CusTabControlSource : System.Windows.Controls.TabControl
+    {
+    }
+}
