@@ -130,13 +130,21 @@ public abstract class StackValue
     }
 }
 
-public class Int32Value : StackValue
+/// <summary>
+/// A value of one numeric type, read as itself.
+/// </summary>
+public abstract class NumberValue<T> : StackValue
 {
-    private readonly int value;
+    protected readonly T value;
 
-    public Int32Value(int value) { this.value = value; }
+    protected NumberValue(T value) { this.value = value; }
 
     public override object GetValue() { return value; }
+}
+
+public class Int32Value : NumberValue<int>
+{
+    public Int32Value(int value) : base(value) { }
 
     public static StackValue MultiplyLong(StackValue left, StackValue right)
     {
@@ -144,13 +152,9 @@ public class Int32Value : StackValue
     }
 }
 
-public class Int64Value : StackValue
+public class Int64Value : NumberValue<long>
 {
-    private readonly long value;
-
-    public Int64Value(long value) { this.value = value; }
-
-    public override object GetValue() { return value; }
+    public Int64Value(long value) : base(value) { }
 
     public static StackValue Combine(StackValue left, StackValue right)
     {
@@ -168,40 +172,24 @@ public class Int64Value : StackValue
     }
 }
 
-public class ShortValue : StackValue
+public class ShortValue : NumberValue<short>
 {
-    private readonly short value;
-
-    public ShortValue(short value) { this.value = value; }
-
-    public override object GetValue() { return value; }
+    public ShortValue(short value) : base(value) { }
 }
 
-public class SByteValue : StackValue
+public class SByteValue : NumberValue<sbyte>
 {
-    private readonly sbyte value;
-
-    public SByteValue(sbyte value) { this.value = value; }
-
-    public override object GetValue() { return value; }
+    public SByteValue(sbyte value) : base(value) { }
 }
 
-public class UInt16Value : StackValue
+public class UInt16Value : NumberValue<ushort>
 {
-    private readonly ushort value;
-
-    public UInt16Value(ushort value) { this.value = value; }
-
-    public override object GetValue() { return value; }
+    public UInt16Value(ushort value) : base(value) { }
 }
 
-public class DoubleValue : StackValue
+public class DoubleValue : NumberValue<double>
 {
-    private readonly double value;
-
-    public DoubleValue(double value) { this.value = value; }
-
-    public override object GetValue() { return value; }
+    public DoubleValue(double value) : base(value) { }
 
     public override long AsInt64() { return unchecked((long)value); }
 
