@@ -2,6 +2,10 @@
  * The main MetroWindow: static file name, app folder and MachineCode strings, a 96 DPI baseline
  * constant matching WPF's device-independent pixel, and three cached metro dialogs.
  */
+using ControlzEExx.Controls.Dialogs;
+using lantaza.TELLAFEN.TanChuang.ZaiXianXiaZai;
+using lantaza.ViewModel;
+
 namespace lantaza
 {
     public partial class MainWindow : ControlzEExx.Controls.MetroWindow
@@ -19,6 +23,7 @@ namespace lantaza
         {
             InitializeComponent();
             DataContext = new ViewModel.MainViewModel();
+            BtnOnlineDownload.Click += (s, e) => this.ShowMetroDialogAsync(new DownloadOL { Model = new DownloadViewModel() });
         }
     }
 }
