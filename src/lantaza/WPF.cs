@@ -47,5 +47,26 @@ namespace lantaza.Control
         }
         double _totalVerticalOffset;
         bool _isRunning = false;
+
+        protected override void OnMouseWheel(System.Windows.Input.MouseWheelEventArgs e)
+        {
+            if (!(bool)GetValue(IsEnableInertiaProperty))
+            {
+                base.OnMouseWheel(e);
+                return;
+            }
+            e.Handled = true;
+            if (!_isRunning)
+                _totalVerticalOffset = VerticalOffset;
+            _totalVerticalOffset = System.Math.Min(System.Math.Max(0, _totalVerticalOffset - e.Delta), ScrollableHeight);
+            var animation = new System.Windows.Media.Animation.DoubleAnimation(VerticalOffset, _totalVerticalOffset,
+                new Duration(System.TimeSpan.FromMilliseconds(300)))
+            {
+                EasingFunction = new System.Windows.Media.Animation.CubicEase { EasingMode = System.Windows.Media.Animation.EasingMode.EaseOut }
+            };
+            animation.Completed += (s, empty) => _isRunning = false;
+            _isRunning = true;
+            BeginAnimation(CurrentVerticalOffsetProperty, animation);
+        }
     }
 }
