@@ -12,7 +12,7 @@ namespace GameLauncher
     /// <summary>
     /// GameLauncherView.xaml 的交互逻辑
     /// </summary>
-    public class GameLauncherView : UserControl
+    public partial class GameLauncherView : UserControl
     {
         public static string announcement;
         public static string updateUrl;
@@ -53,11 +53,12 @@ namespace GameLauncher
         private static string configValue15;
         private static string configValue16;
         private static string configValue17;
-        internal GameLauncherView yidong;
-        internal System.Windows.Controls.ListBox GameListBox;
-        internal System.Windows.Controls.Slider sliderStar;
-        internal ControlzEExx.Controls.MetroProgressBar ProgressBar;
-        internal ControlzEExx.Controls.Flyout GuanKan2;
+
+        public GameLauncherView()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Private and nested, so only GameLauncherView can use it; both of its fields are private
         /// strings.

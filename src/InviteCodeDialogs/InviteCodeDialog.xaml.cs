@@ -4,14 +4,18 @@
  */
 namespace InviteCodeDialogs
 {
-    public class InviteCodeDialog : ControlzEExx.Controls.Dialogs.CustomDialog
+    public partial class InviteCodeDialog : ControlzEExx.Controls.Dialogs.CustomDialog
     {
         private static System.Windows.Threading.DispatcherTimer shijian3;
         private ControlzEExx.Controls.MetroWindow win;
         public static string tt1;
         public static string MachineCode;
         public bool IsLoging;
-        internal System.Windows.Controls.PasswordBox YaoQingMa;
-        internal System.Windows.Controls.StackPanel HuoQu;
+
+        public InviteCodeDialog(ControlzEExx.Controls.MetroWindow win)
+        {
+            InitializeComponent();
+            this.win = win;
+        }
     }
 }

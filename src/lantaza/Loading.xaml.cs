@@ -7,7 +7,7 @@ using System.Windows.Threading;
 
 namespace lantaza
 {
-    public class Loading : UserControl
+    public partial class Loading : UserControl
     {
         private static DispatcherTimer shijian1;
         /// <summary>
@@ -15,7 +15,10 @@ namespace lantaza
         /// </summary>
         public static readonly DependencyProperty RunProperty =
             DependencyProperty.Register("Run", typeof(string), typeof(Loading));
-        internal System.Windows.Controls.Grid loadingGrid;
-        internal System.Windows.Controls.TextBlock messageText;
+
+        public Loading()
+        {
+            InitializeComponent();
+        }
     }
 }

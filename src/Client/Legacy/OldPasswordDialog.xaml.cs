@@ -18,5 +18,12 @@ namespace Client.Legacy
     public partial class OldPasswordDialog : CustomDialog
     {
         ControlzEExx.Controls.MetroWindow win;
+
+        public OldPasswordDialog(ControlzEExx.Controls.MetroWindow win)
+        {
+            InitializeComponent();
+            this.win = win;
+            BtnClose.Click += (s, e) => win.HideMetroDialogAsync(this);
+        }
     }
 }

@@ -18,5 +18,12 @@ namespace Client.Legacy
     public partial class UnzipDialog : CustomDialog
     {
         ControlzEExx.Controls.MetroWindow win;
+
+        public UnzipDialog(ControlzEExx.Controls.MetroWindow win)
+        {
+            InitializeComponent();
+            this.win = win;
+            BtnClose.Click += (s, e) => win.HideMetroDialogAsync(this);
+        }
     }
 }

@@ -18,5 +18,11 @@ namespace Client.Legacy
     public partial class WangPanHuiYuan : CustomDialog
     {
         ControlzEExx.Controls.MetroWindow win;
+
+        public WangPanHuiYuan(ControlzEExx.Controls.MetroWindow win)
+        {
+            InitializeComponent();
+            this.win = win;
+        }
     }
 }

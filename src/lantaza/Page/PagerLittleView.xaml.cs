@@ -19,5 +19,10 @@ namespace lantaza.Page
         public static readonly DependencyProperty PageIndexProperty = DependencyProperty.Register(
                     "PageIndex", typeof(int), typeof(PagerLittleView)
                     );
+
+        public PagerLittleView()
+        {
+            InitializeComponent();
+        }
     }
 }

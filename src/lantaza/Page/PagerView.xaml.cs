@@ -18,5 +18,10 @@ namespace lantaza.Page
         public static readonly DependencyProperty PageIndexProperty = DependencyProperty.Register(
                     "PageIndex", typeof(int), typeof(PagerView)
                     );
+
+        public PagerView()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -13,5 +13,10 @@ namespace lantaza.Page
     public partial class gengxin : UserControl
     {
         static System.Windows.Threading.DispatcherTimer shijian2;
+
+        public gengxin()
+        {
+            InitializeComponent();
+        }
     }
 }

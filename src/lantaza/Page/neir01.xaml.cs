@@ -33,5 +33,10 @@ namespace lantaza.Page
         string zhijianceyici;
         ControlzEExx.Controls.Dialogs.BaseMetroDialog GouM1;
         ControlzEExx.Controls.MetroWindow GouM2;
+
+        public neir01()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -9,5 +9,9 @@ namespace lantaza.Page
     public partial class panduanjih : UserControl
     {
 
+        public panduanjih()
+        {
+            InitializeComponent();
+        }
     }
 }

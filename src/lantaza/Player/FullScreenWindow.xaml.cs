@@ -14,5 +14,10 @@ namespace lantaza.Player
     {
         public PlayerControl playerControl;
         int index;
+
+        public FullScreenWindow()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -25,5 +25,10 @@ namespace lantaza.Player
         FullScreenWindow fullWindow;
         int index;
         bool isFullScreen = false;
+
+        public MetroPlayerControl()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -17,5 +17,9 @@ namespace lantaza.Player
         int index;
         DispatcherTimer timer;
 
+        public PlayerControl()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -20,5 +20,10 @@ namespace lantaza.TELLAFEN.TanChuang.ZaiXianXiaZai
 
         bool isHandled;
         public DownloadViewModel Model;
+
+        public DownloadOL()
+        {
+            InitializeComponent();
+        }
     }
 }
