@@ -4,7 +4,6 @@
  */
 using ControlzEExx.Controls.Dialogs;
 using lantaza.TELLAFEN.TanChuang.ZaiXianXiaZai;
-using lantaza.ViewModel;
 
 namespace lantaza
 {
@@ -23,7 +22,7 @@ namespace lantaza
         {
             InitializeComponent();
             DataContext = new ViewModel.MainViewModel();
-            BtnOnlineDownload.Click += (s, e) => this.ShowMetroDialogAsync(new DownloadOL { Model = new DownloadViewModel() });
+            BtnOnlineDownload.Click += (s, e) => this.ShowMetroDialogAsync(new DownloadOL { Model = new ViewModel.DownloadViewModel() });
         }
     }
 }
