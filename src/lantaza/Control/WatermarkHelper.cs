@@ -2,9 +2,9 @@
  * Registers a string attached property, Watermark, whose change callback adds GotFocus and
  * LostFocus handlers to the element it is set on. WPF calls the callback only when the value
  * really changes, so setting an empty string on an element that never had a value attaches
- * nothing. For a templated control, each handler looks up a Border named selectBox in the
- * control's template and checks for a TextBlock child. LostFocus also reads the current watermark
- * text at the moment focus leaves.
+ * nothing. For a templated control other than a TextBox, each handler looks up a Border named
+ * selectBox in the control's template and checks for a TextBlock child. LostFocus also reads the
+ * current watermark text at the moment focus leaves.
  */
 using System.Windows;
 using System.Windows.Controls;
@@ -36,7 +36,7 @@ namespace lantaza.Control
                     element.GotFocus += (s, o) =>
                     {
                         var controller = element as System.Windows.Controls.Control;
-                        if (controller != null)
+                        if (controller != null && !(element is TextBox))
                         {
                             // Before a template has been applied there is nothing to search, so
                             // the handler returns without doing anything.
@@ -75,7 +75,7 @@ namespace lantaza.Control
 
                         var controller = element as System.Windows.Controls.Control;
 
-                        if (controller != null)
+                        if (controller != null && !(element is TextBox))
                         {
                             var border = controller.Template.FindName("selectBox", controller) as Border;
 
@@ -118,7 +118,7 @@ namespace lantaza.Control
                             // Finally, explicitly trigger the measure and arrange passes
                             // on the element to show the watermark before the control renders.
                             (sender as TextBox).Measure(new Size(element.DesiredSize.Width, element.DesiredSize.Height));
-                            (sender as TextBox).Arrange(new Rect(160.0, 40.0, element.DesiredSize.Height, element.DesiredSize.Height));
+                            (sender as TextBox).Arrange(System.Windows.Controls.Primitives.LayoutInformation.GetLayoutSlot(sender as TextBox));
                         }
 
 
