@@ -17,7 +17,7 @@ namespace ElfChat.Control
         public static readonly DependencyProperty CommandProperty = DependencyProperty.Register("Command", typeof(object), typeof(AsyncImage));
         public static readonly DependencyProperty CommandParameterProperty =
                    DependencyProperty.Register("CommandParameter", typeof(object), typeof(AsyncImage));
-        public static readonly DependencyProperty StretchProperty = DependencyProperty.Register("StretchProperty", typeof(Stretch), typeof(AsyncImage));
+        public static readonly DependencyProperty StretchProperty = DependencyProperty.Register("Stretch", typeof(Stretch), typeof(AsyncImage));
         /// <summary>
         /// DecodePixel is an int that defaults to 0.
         /// </summary>
