@@ -53,7 +53,7 @@ namespace lantaza.Control
                             {
                                 // Only a TextBlock child passes this test; a Border whose child is
                                 // null or another element is skipped.
-                                if ((border.Child as TextBlock) != null)
+                                if (border.Child is TextBlock)
                                 {
                                 }
                             }
@@ -81,7 +81,7 @@ namespace lantaza.Control
 
                             if (border != null)
                             {
-                                if ((border.Child as TextBlock) != null)
+                                if (border.Child is TextBlock)
                                 {
                                 }
                             }
@@ -117,7 +117,7 @@ namespace lantaza.Control
 
                             // Finally, explicitly trigger the measure and arrange passes
                             // on the element to show the watermark before the control renders.
-                            (sender as TextBox).Measure(new Size(element.DesiredSize.Width, element.DesiredSize.Height));
+                            (sender as TextBox).Measure(element.DesiredSize);
                             (sender as TextBox).Arrange(System.Windows.Controls.Primitives.LayoutInformation.GetLayoutSlot(sender as TextBox));
                         }
 
