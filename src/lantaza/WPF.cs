@@ -35,7 +35,7 @@ namespace lantaza.Control
         static readonly System.Windows.DependencyProperty CurrentVerticalOffsetProperty =
             System.Windows.DependencyProperty.Register("CurrentVerticalOffset", typeof(double), typeof(ScrollViewer),
                 new UIPropertyMetadata(0d,
-                    new System.Windows.PropertyChangedCallback((o, empty2) =>
+                    new System.Windows.PropertyChangedCallback((o, e) =>
                     {
                         ScrollViewer self = (ScrollViewer)o;
                         self.ScrollToVerticalOffset(self.CurrentVerticalOffset);
@@ -64,7 +64,7 @@ namespace lantaza.Control
             {
                 EasingFunction = new System.Windows.Media.Animation.CubicEase { EasingMode = System.Windows.Media.Animation.EasingMode.EaseOut }
             };
-            animation.Completed += (s, empty) => _isRunning = false;
+            animation.Completed += (s, args) => _isRunning = false;
             _isRunning = true;
             BeginAnimation(CurrentVerticalOffsetProperty, animation);
         }
