@@ -31,7 +31,7 @@ public class ValueStack
     /// <summary>
     /// The entry at index, counted from the bottom of the stack.
     /// </summary>
-    public StackValue EDB83829(short index)
+    public StackValue GetAt(short index)
     {
         return items[index];
     }
@@ -39,7 +39,7 @@ public class ValueStack
     /// <summary>
     /// Stores value into the entry at index, counted from the bottom of the stack.
     /// </summary>
-    public void ayh(short index, StackValue value)
+    public void SetAt(short index, StackValue value)
     {
         items[index] = value;
     }

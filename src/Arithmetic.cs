@@ -36,14 +36,14 @@ public partial class Arithmetic
         short index = reader.ReadShortWithTemps();
         // The index comes from the code stream, and the fetched value is pushed wrapped in
         // ForwardingAccessor rather than copied.
-        StackValue value = valueStack.EDB83829(index);
+        StackValue value = valueStack.GetAt(index);
         valueStack.Push(new ForwardingAccessor(value));
     }
 
     private void SendOperandBytes()
     {
         short index = reader.ReadPackedShort();
-        StackValue value = valueStack.EDB83829(index);
+        StackValue value = valueStack.GetAt(index);
         // Unlike the ForwardingAccessor loads, this pushes value.Copy(), so the new entry is a
         // separate object from the fetched one.
         valueStack.Push(value.Copy());
@@ -134,7 +134,7 @@ public partial class Arithmetic
     private void ReadAndSendOperand()
     {
         short index = reader.ReadInt16();
-        StackValue value = valueStack.EDB83829(index);
+        StackValue value = valueStack.GetAt(index);
         valueStack.Push(value.Copy());
     }
 
@@ -277,7 +277,7 @@ public partial class Arithmetic
     private void WriteConditionalObject()
     {
         short index = reader.ReadShortStream();
-        StackValue value = valueStack.EDB83829(index);
+        StackValue value = valueStack.GetAt(index);
         valueStack.Push(new ForwardingAccessor(value));
     }
 
@@ -290,10 +290,10 @@ public partial class Arithmetic
     private void SendChannelPair()
     {
         short index = reader.ReadShortChecked();
-        // The value is popped and handed to ayh with the index, and nothing is pushed, so the
+        // The value is popped and handed to SetAt with the index, and nothing is pushed, so the
         // stack shrinks by one.
         StackValue value = valueStack.Pop();
-        valueStack.ayh(index, value);
+        valueStack.SetAt(index, value);
     }
 
     private void WriteDoubleFromLong()
